@@ -9,10 +9,6 @@ public class SoundManager : MonoBehaviour
     private void Awake()
     {
         instance = this;
-    }
-    void Start()
-    {
-        // Assigned in Start, so sound calls made before this object's Start find no source.
         AuSource = GetComponent<AudioSource>();
     }
     public void sound(AudioClip _clip)
