@@ -17,8 +17,8 @@ public class SoundManager : MonoBehaviour
     }
     public void Onclick_Mute(bool _isMute)
     {
-        // Mutes only the first child's source; effects played here keep sounding.
         transform.GetChild(0).GetComponent<AudioSource>().enabled = !_isMute;
+        AuSource.enabled = !_isMute;
     }
     /// <summary>
     /// myClips needs at least seven clips, in this order.
